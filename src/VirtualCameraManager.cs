@@ -1,0 +1,58 @@
+using Cinemachine;
+using DG.Tweening;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using UnityEngine;
+using Component = UnityEngine.Component;
+
+namespace Zennovo.FungusExtensions.Cinemachine;
+
+public class VirtualCameraManager : MonoBehaviour
+{
+    public VirtualCameraController _virtualCameraController;
+    public bool _autoResolveCinemachineBrain;
+    public Camera _mainCamera;
+
+    private void Awake()
+    {
+        _mainCamera = Camera.main;
+        
+        // If no brain exists in the scene, the search returns null and the controller is still
+        // built with it.
+        if (_autoResolveCinemachineBrain) InjectCinemachineBrain(SearchCinemachineBrain());
+    }
+
+    private void OnDisable()
+    {
+        _virtualCameraController?.Release();
+    }
+
+    public static CinemachineBrain SearchCinemachineBrain()
+    {
+        return FindObjectOfType<CinemachineBrain>();
+    }
+
+    public void InjectCinemachineBrain(CinemachineBrain cinemachineBrain)
+    {
+        // An earlier controller is released before being replaced, so injecting again switches
+        // brains.
+        _virtualCameraController?.Release();
+            
+        _virtualCameraController = new VirtualCameraController(cinemachineBrain);
+    }
+
+    public void Release()
+    {
+        _virtualCameraController.Release();
+    }
+
+    public virtual void FinishTransition(ICinemachineCamera cameraB)
+    {
+        // Clearing Follow stops cameraB tracking its target.
+        cameraB.Follow = null!;
+    }
+
+    public virtual ICinemachineCamera GetActiveCamera()
+    {
+        return _virtualCameraController.MainBrain?.ActiveVirtualCamera;
+    }
+}
