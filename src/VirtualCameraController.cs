@@ -5,7 +5,7 @@ using DG.Tweening;
 
 namespace Zennovo.FungusExtensions.Cinemachine
 {
-    public partial class VirtualCameraController
+    public partial class VirtualCameraController : IControlCamera
     {
         public CinemachineBrain CinemachineBrain { get; set; }
 
@@ -25,7 +25,11 @@ namespace Zennovo.FungusExtensions.Cinemachine
         {
             CinemachineCore.CameraActivatedEvent.RemoveListener(OnBrainBlendCompleted);
         }
-        public void FinishTransition(ICinemachineCamera cameraB)
+        private void OnBrainBlendCompleted(ICinemachineCamera incoming, ICinemachineCamera outgoing)
+        {
+            _currentCinemachineCamera = incoming;
+        }
+        public override void FinishTransition(ICinemachineCamera cameraB)
         {
             // The first call transitions from cameraB with the brain's default blend time; the
             // second, with null and zero time, ends the transition.
@@ -33,7 +37,7 @@ namespace Zennovo.FungusExtensions.Cinemachine
                 CinemachineBrain.m_DefaultBlend.BlendTime);
             _currentCinemachineCamera.OnTransitionFromCamera(null, CinemachineBrain.m_DefaultWorldUp, 0f);
         }
-        public ICinemachineCamera GetActiveCamera()
+        public override ICinemachineCamera GetActiveCamera()
         {
             // Returns null until a camera has been recorded.
             return _currentCinemachineCamera;

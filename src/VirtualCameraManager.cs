@@ -1,6 +1,5 @@
 using Cinemachine;
 using DG.Tweening;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using Component = UnityEngine.Component;
 
@@ -11,6 +10,15 @@ public class VirtualCameraManager : MonoBehaviour
     public VirtualCameraController _virtualCameraController;
     public bool _autoResolveCinemachineBrain;
     public Camera _mainCamera;
+
+    public VirtualCameraManager()
+    {
+    }
+
+    public VirtualCameraManager(nint pointer)
+        : base(pointer)
+    {
+    }
 
     private void Awake()
     {
@@ -23,7 +31,7 @@ public class VirtualCameraManager : MonoBehaviour
 
     private void OnDisable()
     {
-        _virtualCameraController?.Release();
+        _virtualCameraController?.Close();
     }
 
     public static CinemachineBrain SearchCinemachineBrain()
@@ -35,14 +43,14 @@ public class VirtualCameraManager : MonoBehaviour
     {
         // An earlier controller is released before being replaced, so injecting again switches
         // brains.
-        _virtualCameraController?.Release();
+        _virtualCameraController?.Close();
             
         _virtualCameraController = new VirtualCameraController(cinemachineBrain);
     }
 
     public void Release()
     {
-        _virtualCameraController.Release();
+        _virtualCameraController.Close();
     }
 
     public virtual void FinishTransition(ICinemachineCamera cameraB)
@@ -53,6 +61,6 @@ public class VirtualCameraManager : MonoBehaviour
 
     public virtual ICinemachineCamera GetActiveCamera()
     {
-        return _virtualCameraController.MainBrain?.ActiveVirtualCamera;
+        return _virtualCameraController.CinemachineBrain?.ActiveVirtualCamera;
     }
 }
