@@ -24,12 +24,12 @@ internal static unsafe class ChangeVirtualCameraNative
     IL2CPP.RegisterNativeMethod(100663299, (self, args) =>
     {
       var command = Live<ChangeVirtualCamera>(self);
-      if (command._virtualCameraManager == null) command._virtualCameraManager = UnityEngine.Object.FindObjectOfType<VirtualCameraManager>();
+      if (command._virtualCameraManager == null) Reset(command);
       return null;
     });
     IL2CPP.RegisterNativeMethod(100663302, (self, args) =>
     {
-      Live<ChangeVirtualCamera>(self)._virtualCameraManager = UnityEngine.Object.FindObjectOfType<VirtualCameraManager>();
+      Reset(Live<ChangeVirtualCamera>(self));
       return null;
     });
     IL2CPP.RegisterNativeMethod(100663300, (self, args) =>
@@ -54,6 +54,9 @@ internal static unsafe class ChangeVirtualCameraNative
   private static T Live<T>(nint pointer) where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(pointer);
 
   private static T Live<T>(Il2CppObjectBase wrapper) where T : Il2CppObjectBase => Live<T>(IL2CPP.Il2CppObjectBaseToPtr(wrapper));
+
+  private static void Reset(ChangeVirtualCamera command) =>
+    command._virtualCameraManager = UnityEngine.Object.FindObjectOfType<VirtualCameraManager>();
 
   private static void OnEnter(ChangeVirtualCamera command)
   {
